@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using MELRERO.Scenes.ApplicationBusinessRules;
 using MELRERO.Scenes.Domain;
+using ST.Scenes.Domain;
 
 namespace MELRERO.Scenes.Domain;
 

@@ -40,5 +40,23 @@ namespace ST.Scene.Components
                 await UniTask.Yield();
             }
         }
+
+
+        /// <summary>
+        /// The fade-in is over once the view reports itself shown.
+        /// </summary>
+        private bool IsFadeInFinished()
+        {
+            return uIView.IsVisible;
+        }
+
+
+        /// <summary>
+        /// The fade-out is over once the view reports itself hidden.
+        /// </summary>
+        private bool IsFadeOutFinished()
+        {
+            return uIView.IsHidden;
+        }
     }
 }
