@@ -96,8 +96,6 @@ namespace Il2CppSystem.Collections.Generic
 
 		private System.Collections.Generic.List<T> Items => (System.Collections.Generic.List<T>)NativeRuntime.Payload(Pointer);
 
-		public int Count => Items.Count;
-
 		public T this[int index] => Items[index];
 
 		public void Add(T item)
@@ -108,16 +106,6 @@ namespace Il2CppSystem.Collections.Generic
 
 	public class Dictionary<TKey, TValue> : Object
 	{
-		static Dictionary()
-		{
-			Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2");
-		}
-
-		public Dictionary()
-			: this(NativeRuntime.New<Dictionary<TKey, TValue>>(new System.Collections.Generic.Dictionary<TKey, TValue>()))
-		{
-		}
-
 		public Dictionary(IntPtr pointer)
 			: base(pointer)
 		{
@@ -128,11 +116,6 @@ namespace Il2CppSystem.Collections.Generic
 		public int Count => Items.Count;
 
 		public TValue this[TKey key] => Items[key];
-
-		public void Add(TKey key, TValue value)
-		{
-			Items.Add(key, value);
-		}
 	}
 }
 
