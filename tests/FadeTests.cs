@@ -6,7 +6,7 @@ using ST.Scene.Components;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
-using FadeInStateMachine = ST.Scene.Components.ImageFadeIn.ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsImSiAwUnique;
+using FadeInStateMachine = ST.Scene.Components.ImageFadeIn._ST_Scenes_ApplicationBusinessRules_Presenter_IFadeIn_FadeIn_d__3;
 
 namespace Security.Tests;
 
