@@ -89,37 +89,36 @@ public class SceneAttributeManager : ScriptableObject
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
-			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		public unsafe string _OnAfterDeserialize_b__6_0(SceneAttributeSet x)
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			// One-slot argument array holding the entry's native pointer.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterDeserialize_b__6_0_Internal_String_SceneAttributeSet_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterDeserialize_b__6_0_Internal_String_SceneAttributeSet_0, Pointer, (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A native null string comes back as null, not as an empty string.
-			return (intPtr != IntPtr.Zero) ? IL2CPP.Il2CppStringToManaged(intPtr) : null;
+			return (result != IntPtr.Zero) ? IL2CPP.Il2CppStringToManaged(result) : null;
 		}
 
 		[CallerCount(0)]
 		public unsafe GameSceneType _OnAfterDeserialize_b__6_1(SceneAttributeSet x)
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			// The address of the local pointer serves as a one-element argument array, the same
 			// layout as the stackalloc form above.
 			void** ptr = (void**)(&pointer);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterDeserialize_b__6_1_Internal_GameSceneType_SceneAttributeSet_0, ((Il2CppObjectBase)this).Pointer, ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAfterDeserialize_b__6_1_Internal_GameSceneType_SceneAttributeSet_0, Pointer, ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result arrives boxed, and unboxing reads the enum value out of the native box.
-			return *(GameSceneType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(GameSceneType*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		static __c()
@@ -165,16 +164,16 @@ public class SceneAttributeManager : ScriptableObject
 		{
 			// Reads the reference stored at the field's offset inside the native object. NotNull
 			// throws if this wrapper no longer points at an object.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneAttributeSets));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != IntPtr.Zero) ? new List<SceneAttributeSet>(intPtr2) : null;
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneAttributeSets));
+			IntPtr valuePtr = *(IntPtr*)fieldPtr;
+			return (valuePtr != IntPtr.Zero) ? new List<SceneAttributeSet>(valuePtr) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. A plain pointer write at the offset would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneAttributeSets)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneAttributeSets)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -184,14 +183,12 @@ public class SceneAttributeManager : ScriptableObject
 		[CachedScanResults(RefRangeStart = 25516, RefRangeEnd = 25524, XrefRangeStart = 25516, XrefRangeEnd = 25524, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IntPtr zero = IntPtr.Zero;
-			void** args = null;
+			IntPtr exc = IntPtr.Zero;
 			// Goes through the native getter rather than the field, so any logic in that getter
 			// applies. _gameSceneTypes, by contrast, reads the field raw.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameSceneTypes_Private_get_Dictionary_2_String_GameSceneType_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr2 != IntPtr.Zero) ? new Dictionary<string, GameSceneType>(intPtr2) : null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameSceneTypes_Private_get_Dictionary_2_String_GameSceneType_0, Pointer, null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result != IntPtr.Zero) ? new Dictionary<string, GameSceneType>(result) : null;
 		}
 	}
 
@@ -201,14 +198,14 @@ public class SceneAttributeManager : ScriptableObject
 		{
 			// Raw field read, with no getter logic. It is null until a dictionary has been stored
 			// there.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameSceneTypes));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != IntPtr.Zero) ? new Dictionary<string, GameSceneType>(intPtr2) : null;
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameSceneTypes));
+			IntPtr valuePtr = *(IntPtr*)fieldPtr;
+			return (valuePtr != IntPtr.Zero) ? new Dictionary<string, GameSceneType>(valuePtr) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameSceneTypes)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gameSceneTypes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -216,35 +213,33 @@ public class SceneAttributeManager : ScriptableObject
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890544, XrefRangeEnd = 890548, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual GameSceneType GetSceneType(string sceneName)
 	{
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(sceneName);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSceneType_Public_Virtual_Final_New_GameSceneType_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSceneType_Public_Virtual_Final_New_GameSceneType_String_0, Pointer, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The enum comes back boxed and is copied out of the box.
-		return *(GameSceneType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(GameSceneType*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(11418)]
 	[CachedScanResults(RefRangeStart = 5179, RefRangeEnd = 16597, XrefRangeStart = 5179, XrefRangeEnd = 16597, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void OnBeforeSerialize()
 	{
-		IntPtr zero = IntPtr.Zero;
-		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0, Pointer, null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890548, XrefRangeEnd = 890582, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void OnAfterDeserialize()
 	{
-		IntPtr zero = IntPtr.Zero;
-		void** args = null;
+		IntPtr exc = IntPtr.Zero;
 		// The native side builds the name-to-category lookup from sceneAttributeSets, so the list
 		// must be populated before this runs.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0, Pointer, null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(56)]
@@ -252,12 +247,11 @@ public class SceneAttributeManager : ScriptableObject
 	public unsafe SceneAttributeManager()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SceneAttributeManager>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
-		void** args = null;
+		IntPtr exc = IntPtr.Zero;
 		// The native constructor runs on the object just allocated by il2cpp_object_new. Its
 		// exceptions surface here through RaiseExceptionIfNecessary.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static SceneAttributeManager()

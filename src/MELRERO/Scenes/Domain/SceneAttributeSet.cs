@@ -27,17 +27,17 @@ public class SceneAttributeSet : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneObject));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneObject));
+			IntPtr valuePtr = *(IntPtr*)fieldPtr;
 			// Null when the native field is empty. Otherwise each read builds a fresh wrapper.
-			return (intPtr2 != IntPtr.Zero) ? new SerializedSceneObject(intPtr2) : null;
+			return (valuePtr != IntPtr.Zero) ? new SerializedSceneObject(valuePtr) : null;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This is a reference store, so it goes through the GC write barrier for the native
 			// collector to see it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneObject)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -45,16 +45,16 @@ public class SceneAttributeSet : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSceneType));
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSceneType));
 			// GameSceneType is stored inline as a value, so it is read straight from the field
 			// offset with no wrapper and no null case.
-			return *(GameSceneType*)(void*)intPtr;
+			return *(GameSceneType*)fieldPtr;
 		}
 		// This is a value field written in place, so no write barrier is needed because no
 		// reference is stored.
 		set
 		{
-			*(GameSceneType*)(void*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSceneType)) = value;
+			*(GameSceneType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSceneType)) = value;
 		}
 	}
 
@@ -63,10 +63,9 @@ public class SceneAttributeSet : Il2CppSystem.Object
 	public unsafe SceneAttributeSet()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SceneAttributeSet>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
-		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)args, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static SceneAttributeSet()
