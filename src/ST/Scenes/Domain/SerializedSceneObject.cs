@@ -13,10 +13,8 @@ namespace ST.Scenes.Domain;
 [System.Serializable]
 public class SerializedSceneObject : Il2CppSystem.Object
 {
-	// Native field access helpers
 	unsafe static readonly IntPtr NativeFieldInfoPtr_m_SceneName;
 	
-	// Method runtime invoke pointers
 	unsafe static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_String_SerializedSceneObject_0;
 	unsafe static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_SerializedSceneObject_String_0;
 	unsafe static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -36,7 +34,6 @@ public class SerializedSceneObject : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ST.Scenes.Domain.SerializedSceneObject>.NativeClassPtr, 100663348);
 	}
 
-	// Implicit implementations
 	[CallerCount(0)]
 	public unsafe static implicit operator string(ST.Scenes.Domain.SerializedSceneObject sceneObject)
 	{
@@ -63,7 +60,6 @@ public class SerializedSceneObject : Il2CppSystem.Object
 		return __result == System.IntPtr.Zero ? null : new ST.Scenes.Domain.SerializedSceneObject(__result);
 	}
 
-	// Managed fields
 	public unsafe string m_SceneName
 	{
 		get
@@ -84,7 +80,6 @@ public class SerializedSceneObject : Il2CppSystem.Object
 		}
 	}
 	
-	// Ctor implementation
 	[CallerCount(1864), CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe SerializedSceneObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ST.Scenes.Domain.SerializedSceneObject>.NativeClassPtr))
 	{
@@ -96,6 +91,5 @@ public class SerializedSceneObject : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
-	// Constructors
 	public SerializedSceneObject(System.IntPtr pointer) : base(pointer) {}
 }

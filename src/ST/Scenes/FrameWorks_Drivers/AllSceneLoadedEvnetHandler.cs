@@ -12,10 +12,8 @@ namespace ST.Scenes.FrameWorks_Drivers;
 /// </summary>
 public class AllSceneLoadedEvnetHandler : Il2CppSystem.Object
 {
-	// Native field access helpers
 	unsafe static readonly IntPtr NativeFieldInfoPtr__onAllSceneLoaded;
 	
-	// Method runtime invoke pointers
 	unsafe static readonly IntPtr NativeMethodInfoPtr_get_OnAllSceneLoaded_Public_Virtual_Final_New_get_IObservable_1_Nil_0;
 	unsafe static readonly IntPtr NativeMethodInfoPtr_Notify_Public_Virtual_Final_New_Void_0;
 	unsafe static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -32,7 +30,6 @@ public class AllSceneLoadedEvnetHandler : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ST.Scenes.FrameWorks_Drivers.AllSceneLoadedEvnetHandler>.NativeClassPtr, 100663351);
 	}
 	
-	// Property implementations
 	public virtual unsafe Il2CppSystem.IObservable<ST.Scenes.ApplicationBusinessRules.Events.Nil> OnAllSceneLoaded
 	{
 		[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890587, XrefRangeEnd = 890593, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -50,7 +47,6 @@ public class AllSceneLoadedEvnetHandler : Il2CppSystem.Object
 		}
 	}
 
-	// Managed fields
 	public unsafe UniRx.Subject<ST.Scenes.ApplicationBusinessRules.Events.Nil> _onAllSceneLoaded
 	{
 		get
@@ -72,7 +68,6 @@ public class AllSceneLoadedEvnetHandler : Il2CppSystem.Object
 		}
 	}
 	
-	// Managed method implementations
 	[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890593, XrefRangeEnd = 890603, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public virtual unsafe void Notify()
 	{
@@ -84,7 +79,6 @@ public class AllSceneLoadedEvnetHandler : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
-	// Ctor implementation
 	[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890603, XrefRangeEnd = 890612, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe AllSceneLoadedEvnetHandler() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ST.Scenes.FrameWorks_Drivers.AllSceneLoadedEvnetHandler>.NativeClassPtr))
 	{
@@ -96,6 +90,5 @@ public class AllSceneLoadedEvnetHandler : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
-	// Constructors
 	public AllSceneLoadedEvnetHandler(System.IntPtr pointer) : base(pointer) {}
 }
