@@ -42,7 +42,7 @@ public class SerializedSceneObject : Il2CppSystem.Object
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(sceneObject);
 		// The operator is static, so no instance pointer is passed. Any native exception lands in
 		// exc instead of being thrown.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_SerializedSceneObject_0, System.IntPtr.Zero, (void**)args, ref exc);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_SerializedSceneObject_0, System.IntPtr.Zero, args, ref exc);
 		// Rethrows a native exception as a managed one before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(__result);
@@ -54,7 +54,7 @@ public class SerializedSceneObject : Il2CppSystem.Object
 		System.IntPtr exc = default;
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.ManagedStringToIl2Cpp(sceneName);
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializedSceneObject_String_0, System.IntPtr.Zero, (void**)args, ref exc);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SerializedSceneObject_String_0, System.IntPtr.Zero, args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer becomes null rather than a wrapper around nothing.
 		return __result == System.IntPtr.Zero ? null : new ST.Scenes.Domain.SerializedSceneObject(__result);
@@ -84,10 +84,9 @@ public class SerializedSceneObject : Il2CppSystem.Object
 	public unsafe SerializedSceneObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ST.Scenes.Domain.SerializedSceneObject>.NativeClassPtr))
 	{
 		System.IntPtr exc = default;
-		void** args = null;
 		// The chained constructor only allocates the object. This call runs the native constructor
 		// body on it.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	

@@ -36,10 +36,9 @@ public class AllSceneLoadedEvnetHandler : Il2CppSystem.Object
 		get
 		{
 			System.IntPtr exc = default;
-			void** args = null;
 			// Calls the native getter, so whatever logic it has runs, rather than reading the
 			// field directly.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnAllSceneLoaded_Public_Virtual_Final_New_get_IObservable_1_Nil_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnAllSceneLoaded_Public_Virtual_Final_New_get_IObservable_1_Nil_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result becomes null. Otherwise the native observable is wrapped without
 			// copying it.
@@ -72,10 +71,9 @@ public class AllSceneLoadedEvnetHandler : Il2CppSystem.Object
 	public virtual unsafe void Notify()
 	{
 		System.IntPtr exc = default;
-		void** args = null;
 		// Raises the signal through the native method. Exceptions thrown natively during the call,
 		// including any from subscribers, surface here as managed exceptions.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Notify_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Notify_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -83,10 +81,9 @@ public class AllSceneLoadedEvnetHandler : Il2CppSystem.Object
 	public unsafe AllSceneLoadedEvnetHandler() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ST.Scenes.FrameWorks_Drivers.AllSceneLoadedEvnetHandler>.NativeClassPtr))
 	{
 		System.IntPtr exc = default;
-		void** args = null;
 		// The object was allocated by the chained constructor. This runs the native constructor,
 		// so the native object's own initialization takes place.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	

@@ -24,18 +24,18 @@ public class SceneTransitionEventHandler : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__onSceneTransitionFinished));
-			nint intPtr = *(nint*)(void*)num;
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__onSceneTransitionFinished));
+			nint valuePtr = *(nint*)fieldPtr;
 			// A zero field means no subject is set, so this returns null rather than a wrapper
 			// around a null pointer.
-			return (!(intPtr == 0)) ? new Subject<Nil>(intPtr) : null;
+			return valuePtr != 0 ? new Subject<Nil>(valuePtr) : null;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier lets the native garbage collector see the new reference; writing
 			// through a raw pointer would bypass it. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__onSceneTransitionFinished)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__onSceneTransitionFinished)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -45,13 +45,12 @@ public class SceneTransitionEventHandler : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890640, XrefRangeEnd = 890646, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnSceneTransitionFinished_Public_Virtual_Final_New_get_IObservable_1_Nil_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			// A native exception is only reported through intPtr; this rethrows it in managed
+			IntPtr exc = default(IntPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnSceneTransitionFinished_Public_Virtual_Final_New_get_IObservable_1_Nil_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			// A native exception is only reported through exc; this rethrows it in managed
 			// code.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = ptr;
-			return (!(ptr == (nint)0)) ? new Il2CppSystem.IObservable<Nil>(intPtr2) : null;
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return ptr != 0 ? new Il2CppSystem.IObservable<Nil>(ptr) : null;
 		}
 	}
 
@@ -59,9 +58,9 @@ public class SceneTransitionEventHandler : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 890646, XrefRangeEnd = 890656, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void Notify()
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Notify_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Notify_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -72,9 +71,9 @@ public class SceneTransitionEventHandler : Il2CppSystem.Object
 	public unsafe SceneTransitionEventHandler()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SceneTransitionEventHandler>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static SceneTransitionEventHandler()
