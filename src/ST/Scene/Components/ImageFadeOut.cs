@@ -17,13 +17,12 @@ namespace ST.Scene.Components
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // FadeOut takes no parameters, so no argument array is passed.
-            IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ImageFadeOut.NativeMethodInfoPtr_FadeOut_Public_Virtual_Final_New_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ImageFadeOut.NativeMethodInfoPtr_FadeOut_Public_Virtual_Final_New_UniTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // A native exception is rethrown here, before the returned pointer is wrapped. A
             // failed call therefore never produces a UniTask.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The UniTask is built from the pointer the native call returns.
-            return new global::Cysharp.Threading.Tasks.UniTask(intPtr2);
+            return new global::Cysharp.Threading.Tasks.UniTask(result);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_image;
@@ -102,11 +101,10 @@ namespace ST.Scene.Components
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* intPtr = null;
                 // The state machine is a value type, so the wrapper holds a boxed copy. Unboxing
                 // passes the address of the struct data, which is what an instance method on a
                 // value type expects. Any state changes made by the call land in that boxed copy.
-                IL2CPP.il2cpp_runtime_invoke(ImageFadeOut._FadeOut_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(ImageFadeOut._FadeOut_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
