@@ -48,18 +48,18 @@ namespace ST.Scene.Components
                 // The field offset is asked of the runtime on every access and never cached, so
                 // the native layout is read afresh each time. Reading throws if this proxy's
                 // native pointer is zero.
-                global::System.IntPtr fieldPtr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
+                global::System.IntPtr valuePtr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image));
                 // A zero native reference maps to null, so callers get null for an unassigned
                 // image, not a proxy around a zero pointer.
-                return fieldPtr == global::System.IntPtr.Zero ? null : new global::UnityEngine.UI.Image(fieldPtr);
+                return valuePtr == global::System.IntPtr.Zero ? null : new global::UnityEngine.UI.Image(valuePtr);
             }
             set
             {
-                global::System.IntPtr tmpPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the GC write barrier so the collector sees the new
                 // reference. Storing it with a raw pointer write could let the collector miss the
                 // image. Assigning null stores a zero reference.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(tmpPtr, tmpPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe float timeLength
@@ -152,17 +152,17 @@ namespace ST.Scene.Components
             {
                 get
                 {
-                    global::System.IntPtr fieldPtr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    global::System.IntPtr valuePtr = *(global::System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     // A zero pointer gives null, so a state machine not yet bound to an instance
                     // reports no owner.
-                    return fieldPtr == global::System.IntPtr.Zero ? null : new global::ST.Scene.Components.ImageFadeIn(fieldPtr);
+                    return valuePtr == global::System.IntPtr.Zero ? null : new global::ST.Scene.Components.ImageFadeIn(valuePtr);
                 }
                 set
                 {
-                    global::System.IntPtr tmpPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    global::System.IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference field, so the write goes through the GC barrier, as in the image
                     // setter.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(tmpPtr, tmpPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
